@@ -1,0 +1,8 @@
+namespace Dynamics.AX.Application
+{
+    public enum DLWPCAuthenticationTypes
+    {
+        APIM,
+        OAUTH
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum DLWPCConnectorTypes
+    {
+        None,
+        IbanityFlowin,
+        SmartLink,
+        Banqup
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum DLWPCEInvoicePaymentStatusTypes
+    {
+        Blank,
+        Ok,
+        Error
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum DLWPCInboundDocumentStatusTypes
+    {
+        None,
+        Sent,
+        Error
+    }
+}

@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum DLWPCSmartLinkRequestTypes
+    {
+        CreateDocument,
+        GetDocumentStatus,
+        ListInboundDocuments,
+        GetInboundDocument,
+        GetInboundPDF
+    }
+}
